@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+namespace BelbeRex
+{
+	/// <summary>
+	/// Pairs with the off-hold event for the same SessionId and ChannelId.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IZalvinorServerSIPEvents_OnCallSessionOnHoldEventHandler([In] int SessionId, [In] int ChannelId);
+}

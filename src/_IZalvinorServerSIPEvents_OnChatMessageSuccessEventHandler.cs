@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+namespace BelbeRex
+{
+	/// <summary>
+	/// ChatMsgId links this result to a chat message that was sent earlier.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IZalvinorServerSIPEvents_OnChatMessageSuccessEventHandler([In] int ChatMsgId);
+}
