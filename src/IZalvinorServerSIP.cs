@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace BelbeRex
 {
     /// <summary>
-    /// TypeLibType 4288 is the combined flag value (4096 + 128 + 64) marking a dual, dispatchable,
-    /// OLE-automation interface; calls resolve through the vtable in declaration order, so members
-    /// must not be reordered, inserted or removed even though each carries a DispId.
+    /// The TypeLibType flags mark a dual, non-extensible, dispatchable interface; calls resolve
+    /// through the vtable in declaration order, so members must not be reordered, inserted or
+    /// removed even though each carries a DispId.
     /// </summary>
-    [TypeLibType(((short)4288))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("0588AD74-8592-4902-8F59-C1E2D17B5BCA")]
     [ComImport]
     public interface IZalvinorServerSIP

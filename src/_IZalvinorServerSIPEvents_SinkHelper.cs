@@ -3,7 +3,7 @@ namespace BelbeRex {
     /// <summary>
     /// Helper class for consuming connection point events
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IZalvinorServerSIPEvents_SinkHelper : BelbeRex._IZalvinorServerSIPEvents {
 
