@@ -19,8 +19,8 @@ namespace BelbeRex
     {
         /// <summary>
         /// The DispId values must stay exactly as they are, because late-bound callers and the
-        /// event wiring dispatch by these numbers. The mix of decimal and hex literals is only
-        /// notation; the ids run in one unbroken sequence from 1 upward.
+        /// event wiring dispatch by these numbers; the ids run in one unbroken sequence from 1
+        /// upward.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -68,432 +68,432 @@ namespace BelbeRex
         [DispId(15)]
         public virtual extern bool AcceptCallSession([In] int SessionId, [MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [MarshalAs(UnmanagedType.BStr), In] string DialNo, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x10)]
+        [DispId(16)]
         public virtual extern bool RejectCallSession([In] int SessionId, [In] int StatusCode, [MarshalAs(UnmanagedType.BStr), In] string ReasonPhrase);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x11)]
+        [DispId(17)]
         public virtual extern bool CloseCallSession([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x12)]
+        [DispId(18)]
         public virtual extern int DialCallSession([MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [MarshalAs(UnmanagedType.BStr), In] string DialNo, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x13)]
+        [DispId(19)]
         public virtual extern bool AcceptTransferBlind([In] int TransfererSessionId, [MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [MarshalAs(UnmanagedType.BStr), In] string TransferTo, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
         public virtual extern bool AcceptTransferConsult([In] int TransfererSessionId, [In] int TransferToSessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x15)]
+        [DispId(21)]
         public virtual extern void RejectTransfer([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x16)]
+        [DispId(22)]
         public virtual extern bool PlayWaveStartToCallSession([In] int SessionId, [In] int ChannelId, [In] int WaveId, [In] bool LoopPlay, [In] int PlayPos);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x17)]
+        [DispId(23)]
         public virtual extern void PlayWaveStopToCallSession([In] int SessionId, [In] int ChannelId, [In] int WaveId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x18)]
+        [DispId(24)]
         public virtual extern bool RecordWaveStartToCallSession([In] int SessionId, [In] int ChannelId, [MarshalAs(UnmanagedType.BStr), In] string FileName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x19)]
+        [DispId(25)]
         public virtual extern void RecordWaveStopToCallSession([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1a)]
+        [DispId(26)]
         public virtual extern bool RecordWavePauseToCallSession([In] int SessionId, [In] int ChannelId, [In] bool Enable);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1b)]
+        [DispId(27)]
         public virtual extern int LoadWaveFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1c)]
+        [DispId(28)]
         public virtual extern void UnLoadWaveFile([In] int WaveId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1d)]
+        [DispId(29)]
         public virtual extern bool LoadMusicHold([MarshalAs(UnmanagedType.BStr), In] string FileName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(30)]
         public virtual extern void UnLoadMusicHold();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1f)]
+        [DispId(31)]
         public virtual extern bool AcceptOnHoldRequest([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x20)]
+        [DispId(32)]
         public virtual extern bool AcceptOffHoldRequest([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x21)]
+        [DispId(33)]
         public virtual extern bool AcceptChatMessage([In] int ChatMsgId, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x22)]
+        [DispId(34)]
         public virtual extern void RejectChatMessage([In] int ChatMsgId, [In] int StatusCode, [MarshalAs(UnmanagedType.BStr), In] string ReasonPhrase);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x23)]
+        [DispId(35)]
         public virtual extern bool AcceptChatStatusSubscribe([In] int SubscrbId, [MarshalAs(UnmanagedType.BStr), In] string MsgFrom, [MarshalAs(UnmanagedType.BStr), In] string MsgTo, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x24)]
+        [DispId(36)]
         public virtual extern void RejectChatStatusSubscribe([In] int SubscrbId, [MarshalAs(UnmanagedType.BStr), In] string MsgFrom, [MarshalAs(UnmanagedType.BStr), In] string MsgTo);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x25)]
+        [DispId(37)]
         public virtual extern bool OpenConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x26)]
+        [DispId(38)]
         public virtual extern void CloseConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x27)]
+        [DispId(39)]
         public virtual extern bool AddCallSessionToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName, [In] int SessionId, [In] int VoiceTypeId);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(40)]
         public virtual extern bool RemoveCallSessionFromConferenceRoom([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x29)]
+        [DispId(41)]
         public virtual extern bool PlayWaveStartToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName, [In] int WaveId, [In] bool LoopPlay, [In] int PlayPos);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x2a)]
+        [DispId(42)]
         public virtual extern bool PlayWaveStopToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName, [In] int WaveId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x2b)]
+        [DispId(43)]
         public virtual extern bool RecordWaveStartToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName, [MarshalAs(UnmanagedType.BStr), In] string FileName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x2c)]
+        [DispId(44)]
         public virtual extern bool RecordWaveStopToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x2d)]
+        [DispId(45)]
         public virtual extern bool RecordWavePauseToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName, [In] bool Enable);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x2e)]
+        [DispId(46)]
         public virtual extern bool VoiceSessionLost([In] bool Enable, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x2f)]
+        [DispId(47)]
         public virtual extern bool StartZalvinorTeleTick([In] int TickId, [In] int Elapse);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x30)]
+        [DispId(48)]
         public virtual extern bool StopZalvinorTeleTick([In] int TickId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x31)]
+        [DispId(49)]
         public virtual extern bool SetUserAgentName([MarshalAs(UnmanagedType.BStr), In] string Name);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(50)]
         public virtual extern string GetUserAgentName();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x33)]
+        [DispId(51)]
         public virtual extern bool SetSessionNameSDP([MarshalAs(UnmanagedType.BStr), In] string Name);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x34)]
+        [DispId(52)]
         public virtual extern string GetSessionNameSDP();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x35)]
+        [DispId(53)]
         public virtual extern bool SendDTMFCallSession([In] int SessionId, [In] int ChannelId, [In] int TypeDTMF, [In] int Digit);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x36)]
+        [DispId(54)]
         public virtual extern bool DetectDigitDTMF([In] int SessionId, [In] int ChannelId, [In] int TypeDTMF, [In] bool Enable, [In] int MilliSecTimeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x37)]
+        [DispId(55)]
         public virtual extern int GetZalvinorErrorCode();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x38)]
+        [DispId(56)]
         public virtual extern bool DialToneToCallSession([In] bool Enable, [In] int SessionId, [In] int WaveId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x39)]
+        [DispId(57)]
         public virtual extern bool DiagnosticLogSIP([In] bool Inbound, [In] bool Outbound);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x3a)]
+        [DispId(58)]
         public virtual extern int SendInfoVM([MarshalAs(UnmanagedType.BStr), In] string UserLogin, [In] int NewMsgCount, [In] int OldMsgCount, [In] bool MsgWaiting);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x3b)]
+        [DispId(59)]
         public virtual extern int SplitCallSession([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(60)]
         public virtual extern bool RegisterUserExpiry([In] int Expiry);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x3d)]
+        [DispId(61)]
         public virtual extern bool CallSessionSendStatusResponse([In] int SessionId, [In] int StatusCode, [MarshalAs(UnmanagedType.BStr), In] string ReasonPhrase, [MarshalAs(UnmanagedType.BStr), In] string ContactURI);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x3e)]
+        [DispId(62)]
         public virtual extern bool CallSessionDetectAMD([In] int SessionId, [In] int ChannelId, [In] bool Enable, [In] int AnalysisTime, [In] int SilenceTime, [In] int SilenceCount);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x3f)]
+        [DispId(63)]
         public virtual extern bool AddCustomHeader([In] int ReqId, [MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.BStr), In] string Value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x40)]
+        [DispId(64)]
         public virtual extern bool RemoveCustomHeader([In] int ReqId, [MarshalAs(UnmanagedType.BStr), In] string Name);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x41)]
+        [DispId(65)]
         public virtual extern bool RemoveCustomHeaderAll([In] int ReqId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x42)]
+        [DispId(66)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetUserAgentNameCall([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x43)]
+        [DispId(67)]
         public virtual extern int GetCallSessionTxCodec([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x44)]
+        [DispId(68)]
         public virtual extern int GetCallSessionRxCodec([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x45)]
+        [DispId(69)]
         public virtual extern bool BusyLampSubscribeAccept([In] int SubscrbId, [In] bool Authenticate, [In] int Expires);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(70)]
         public virtual extern bool BusyLampSubscribeReject([In] int SubscrbId, [In] int StatusCode, [MarshalAs(UnmanagedType.BStr), In] string ReasonPhrase);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x47)]
+        [DispId(71)]
         public virtual extern int LoadWavePCM([In] long DataPCM, [In] int SizePCM, [In] int TypePCM);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x48)]
+        [DispId(72)]
         public virtual extern bool SetCallSessionData([In] int SessionId, [In] long CustomData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x49)]
+        [DispId(73)]
         public virtual extern long GetCallSessionData([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x4a)]
+        [DispId(74)]
         public virtual extern bool SetUserData([MarshalAs(UnmanagedType.BStr), In] string UserName, [In] long CustomData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x4b)]
+        [DispId(75)]
         public virtual extern long GetUserData([MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x4c)]
+        [DispId(76)]
         public virtual extern bool SetLineData([MarshalAs(UnmanagedType.BStr), In] string LineName, [In] long CustomData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x4d)]
+        [DispId(77)]
         public virtual extern long GetLineData([MarshalAs(UnmanagedType.BStr), In] string LineName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x4e)]
+        [DispId(78)]
         public virtual extern bool SetDirectProxyData([MarshalAs(UnmanagedType.BStr), In] string ProxyName, [In] long CustomData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x4f)]
+        [DispId(79)]
         public virtual extern long GetDirectProxyData([MarshalAs(UnmanagedType.BStr), In] string ProxyName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(80)]
         public virtual extern bool TrvsUserStart();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x51)]
+        [DispId(81)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TrvsUserNext();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x52)]
+        [DispId(82)]
         public virtual extern bool TrvsLineStart();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x53)]
+        [DispId(83)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TrvsLineNext();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x54)]
+        [DispId(84)]
         public virtual extern bool TrvsDirectProxyStart();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x55)]
+        [DispId(85)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TrvsDirectProxyNext();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x56)]
+        [DispId(86)]
         public virtual extern bool TrvsCallSessionStart();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x57)]
+        [DispId(87)]
         public virtual extern int TrvsCallSessionNext();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x58)]
+        [DispId(88)]
         public virtual extern int GetUserCount();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x59)]
+        [DispId(89)]
         public virtual extern int GetLineCount();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(90)]
         public virtual extern int GetDirectProxyCount();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x5b)]
+        [DispId(91)]
         public virtual extern int GetCallSessionCount();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x5c)]
+        [DispId(92)]
         public virtual extern int CustomListOpen([In] int TableSize);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x5d)]
+        [DispId(93)]
         public virtual extern bool CustomListClose([In] int ListId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x5e)]
+        [DispId(94)]
         public virtual extern bool CustomListAddData([In] int ListId, [MarshalAs(UnmanagedType.BStr), In] string Key, [In] long CustomData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x5f)]
+        [DispId(95)]
         public virtual extern bool CustomListRemoveData([In] int ListId, [MarshalAs(UnmanagedType.BStr), In] string Key);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x60)]
+        [DispId(96)]
         public virtual extern long CustomListFindData([In] int ListId, [MarshalAs(UnmanagedType.BStr), In] string Key);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x61)]
+        [DispId(97)]
         public virtual extern int CustomListCount([In] int ListId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x62)]
+        [DispId(98)]
         public virtual extern bool CustomListTrvsStart([In] int ListId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x63)]
+        [DispId(99)]
         public virtual extern long CustomListTrvsNext([In] int ListId);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCallSessionHeaderCallId([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x65)]
+        [DispId(101)]
         public virtual extern bool SetConferenceRoomData([MarshalAs(UnmanagedType.BStr), In] string RoomName, [In] long CustomData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x66)]
+        [DispId(102)]
         public virtual extern long GetConferenceRoomData([MarshalAs(UnmanagedType.BStr), In] string RoomName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x67)]
+        [DispId(103)]
         public virtual extern bool TrvsConferenceRoomStart();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x68)]
+        [DispId(104)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TrvsConferenceRoomNext();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x69)]
+        [DispId(105)]
         public virtual extern int GetConferenceRoomCount();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x6a)]
+        [DispId(106)]
         public virtual extern bool CustomListReset([In] int ListId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x6b)]
+        [DispId(107)]
         public virtual extern bool SetListenPortRangeRTP([In] int ListenStartPort, [In] int ListenEndPort);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x6c)]
+        [DispId(108)]
         public virtual extern int SendChatMessageText([MarshalAs(UnmanagedType.BStr), In] string MsgFrom, [MarshalAs(UnmanagedType.BStr), In] string MsgTo, [MarshalAs(UnmanagedType.BStr), In] string MsgText, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x6d)]
+        [DispId(109)]
         public virtual extern bool CallSessionMuteVoice([In] int SessionId, [In] int ChannelId, [In] bool Listen, [In] bool Speak);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x6e)]
+        [DispId(110)]
         public virtual extern bool VideoCOMM([In] bool Enable);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x6f)]
+        [DispId(111)]
         public virtual extern bool PlayWaveSetVolumeToCallSession([In] int SessionId, [In] int ChannelId, [In] int WaveId, [In] int Volume);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x70)]
+        [DispId(112)]
         public virtual extern bool AddRingGroup([MarshalAs(UnmanagedType.BStr), In] string GroupName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x71)]
+        [DispId(113)]
         public virtual extern void RemoveRingGroup([MarshalAs(UnmanagedType.BStr), In] string GroupName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x72)]
+        [DispId(114)]
         public virtual extern bool AddRingGroupAgent([MarshalAs(UnmanagedType.BStr), In] string GroupName, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x73)]
+        [DispId(115)]
         public virtual extern void RemoveRingGroupAgent([MarshalAs(UnmanagedType.BStr), In] string GroupName, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x74)]
+        [DispId(116)]
         public virtual extern bool SetRingGroupProcessMode([MarshalAs(UnmanagedType.BStr), In] string GroupName, [In] int ModeId, [In] int ModeType);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x75)]
+        [DispId(117)]
         public virtual extern bool SetRingGroupAgentPriority([MarshalAs(UnmanagedType.BStr), In] string GroupName, [MarshalAs(UnmanagedType.BStr), In] string UserName, [In] int Priority);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x76)]
+        [DispId(118)]
         public virtual extern bool AddCallSessionToRingGroup([MarshalAs(UnmanagedType.BStr), In] string GroupName, [MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x77)]
+        [DispId(119)]
         public virtual extern bool AddCallPickUpGroup([MarshalAs(UnmanagedType.BStr), In] string GroupName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(120)]
         public virtual extern void RemoveCallPickUpGroup([MarshalAs(UnmanagedType.BStr), In] string GroupName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x79)]
+        [DispId(121)]
         public virtual extern bool AddCallPickUpGroupMember([MarshalAs(UnmanagedType.BStr), In] string GroupName, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x7a)]
+        [DispId(122)]
         public virtual extern void RemoveCallPickUpGroupMember([MarshalAs(UnmanagedType.BStr), In] string GroupName, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x7b)]
+        [DispId(123)]
         public virtual extern bool PickUpCall([In] int SessionId, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x7c)]
+        [DispId(124)]
         public virtual extern bool ParkCallSession([In] int SessionId, [In] int ChannelId, [In] int SlotId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x7d)]
+        [DispId(125)]
         public virtual extern bool ConnectToParkedCallSession([In] int SessionId, [In] int ChannelId, [In] int SlotId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x7e)]
+        [DispId(126)]
         public virtual extern bool AddQueue([MarshalAs(UnmanagedType.BStr), In] string QueueName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x7f)]
+        [DispId(127)]
         public virtual extern void RemoveQueue([MarshalAs(UnmanagedType.BStr), In] string QueueName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x80)]
+        [DispId(128)]
         public virtual extern bool AddQueueAgent([MarshalAs(UnmanagedType.BStr), In] string QueueName, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x81)]
+        [DispId(129)]
         public virtual extern void RemoveQueueAgent([MarshalAs(UnmanagedType.BStr), In] string QueueName, [MarshalAs(UnmanagedType.BStr), In] string UserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(130)]
         public virtual extern bool SetQueueAgentPriority([MarshalAs(UnmanagedType.BStr), In] string QueueName, [MarshalAs(UnmanagedType.BStr), In] string UserName, [In] int Priority);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x83)]
+        [DispId(131)]
         public virtual extern bool SetQueueProcessMode([MarshalAs(UnmanagedType.BStr), In] string QueueName, [In] int ModeId, [In] int ProcessModeType);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x84)]
+        [DispId(132)]
         public virtual extern bool AddCallSessionToQueue([MarshalAs(UnmanagedType.BStr), In] string QueueName, [MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [In] int SessionId, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x85)]
+        [DispId(133)]
         public virtual extern bool AddStealthListener([In] int StealthSessionId, [In] int CapturePeerType, [MarshalAs(UnmanagedType.BStr), In] string CapturePeerName, [In] int VoiceTypeId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x86)]
+        [DispId(134)]
         public virtual extern bool MoveCall([In] int SrcSessionId, [In] int ChannelId, [In] int DscSessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x87)]
+        [DispId(135)]
         public virtual extern bool PlayWaveSetVolumeToConferenceRoom([MarshalAs(UnmanagedType.BStr), In] string RoomName, [In] int WaveId, [In] int Volume);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x88)]
+        [DispId(136)]
         public virtual extern bool PlayWaveSetModeTypeToCallSession([In] int SessionId, [In] int ChannelId, [In] int PlayModeType);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x89)]
+        [DispId(137)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetVersionFile();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x8a)]
+        [DispId(138)]
         public virtual extern string GetVersionSDK();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x8b)]
+        [DispId(139)]
         public virtual extern bool SendReqTransferCallBlind([In] int SessionId, [In] int ChannelId, [MarshalAs(UnmanagedType.BStr), In] string ToUserName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x8c)]
+        [DispId(140)]
         public virtual extern bool SendReqTransferCallConsult([In] int SessionId, [In] int ChannelId, [In] int ToCallSessionId, [In] int ToChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x8d)]
+        [DispId(141)]
         public virtual extern bool BusyLampSendStatus([MarshalAs(UnmanagedType.BStr), In] string FromUserName, [MarshalAs(UnmanagedType.BStr), In] string ToUserName, [In] int StateId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x8e)]
+        [DispId(142)]
         public virtual extern bool ConnectToServerREC([In] int SessionId, [In] int ChannelId, [MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [MarshalAs(UnmanagedType.BStr), In] string DialNo, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x8f)]
+        [DispId(143)]
         public virtual extern bool SetExtDataREC([In] int SessionId, [In] int ChannelId, [MarshalAs(UnmanagedType.BStr), In] string ExtData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x90)]
+        [DispId(144)]
         public virtual extern bool AdjustCallSessionVoiceType([In] int SessionId, [In] int ChannelId, [In] int VoiceTypeId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x91)]
+        [DispId(145)]
         public virtual extern int GetCallSessionPeerType([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x92)]
+        [DispId(146)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCallSessionPeerName([In] int SessionId, [In] int ChannelId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x93)]
+        [DispId(147)]
         public virtual extern bool RemoveCallSessionFromRingGroup([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x94)]
+        [DispId(148)]
         public virtual extern bool AddNetworkRouteSIP([MarshalAs(UnmanagedType.BStr), In] string AssignedIP, [MarshalAs(UnmanagedType.BStr), In] string RouterIP);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x95)]
+        [DispId(149)]
         public virtual extern bool AddNetworkRouteRTP([MarshalAs(UnmanagedType.BStr), In] string AssignedIP, [MarshalAs(UnmanagedType.BStr), In] string RouterIP);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(150)]
         public virtual extern bool RemoveCallSessionFromQueue([In] int SessionId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x97)]
+        [DispId(151)]
         public virtual extern bool SetQueueAgentStatus([MarshalAs(UnmanagedType.BStr), In] string QueueName, [MarshalAs(UnmanagedType.BStr), In] string AgentName, [In] int StatusId);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x98)]
+        [DispId(152)]
         public virtual extern bool RefreshCallSession([In] int SessionId, [In] int ChannelId, [MarshalAs(UnmanagedType.BStr), In] string CallerName, [MarshalAs(UnmanagedType.BStr), In] string CallerId, [In] int Timeout);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x99)]
+        [DispId(153)]
         public virtual extern int GetCallCount();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x9a)]
+        [DispId(154)]
         public virtual extern int SendNotifyMsgSIP([MarshalAs(UnmanagedType.BStr), In] string MsgFrom, [MarshalAs(UnmanagedType.BStr), In] string MsgTo, [In] int ToPeerType, [MarshalAs(UnmanagedType.BStr), In] string ToPeerName);
         public virtual extern event _IZalvinorServerSIPEvents_OnRegisterUserEventHandler OnRegisterUser;
         public virtual extern event _IZalvinorServerSIPEvents_OnRegisterUserSuccessEventHandler OnRegisterUserSuccess;
