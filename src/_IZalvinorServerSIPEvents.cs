@@ -102,10 +102,10 @@ namespace BelbeRex
         void OnSendSuccessVM([In] int nSender);
 
         [DispId(31)]
-        void OnCallSessionDialToneStart([In] int nCallSesisonHandle, [In] int nUserHandle, [In] int nTimerID);
+        void OnCallSessionDialToneStart([In] int nCallSessionHandle, [In] int nUserHandle, [In] int nTimerID);
 
         [DispId(32)]
-        void OnCallSessionDialToneStop([In] int nCallSesisonHandle, [In] int nUserHandle, [In] int nTimerID);
+        void OnCallSessionDialToneStop([In] int nCallSessionHandle, [In] int nUserHandle, [In] int nTimerID);
 
         [DispId(33)]
         void OnCallSessionPlayWaveDone([In] int nCallSessionHandle, [In] int nUserHandle, [In] int nPlayCookie);

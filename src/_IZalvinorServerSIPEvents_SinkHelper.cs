@@ -455,16 +455,16 @@ namespace BelbeRex {
         /// The session handle parameter name is spelled as it is declared. The value is forwarded
         /// positionally, so the spelling does not affect handlers.
         /// </summary>
-        public void OnCallSessionDialToneStart(int nCallSesisonHandle, int nUserHandle, int nTimerID) {
+        public void OnCallSessionDialToneStart(int nCallSessionHandle, int nUserHandle, int nTimerID) {
             if ((this.m_OnCallSessionDialToneStartDelegate != null)) {
-                this.m_OnCallSessionDialToneStartDelegate(nCallSesisonHandle, nUserHandle, nTimerID);
+                this.m_OnCallSessionDialToneStartDelegate(nCallSessionHandle, nUserHandle, nTimerID);
                 return;
             }
         }
 
-        public void OnCallSessionDialToneStop(int nCallSesisonHandle, int nUserHandle, int nTimerID) {
+        public void OnCallSessionDialToneStop(int nCallSessionHandle, int nUserHandle, int nTimerID) {
             if ((this.m_OnCallSessionDialToneStopDelegate != null)) {
-                this.m_OnCallSessionDialToneStopDelegate(nCallSesisonHandle, nUserHandle, nTimerID);
+                this.m_OnCallSessionDialToneStopDelegate(nCallSessionHandle, nUserHandle, nTimerID);
                 return;
             }
         }
